@@ -7,7 +7,6 @@ namespace ConceptComTimeSurvey
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
     using ZenrorioComDatabase;
-    using ZenrorioComErrors;
 
     /// <summary>
     /// COM-visible sink object that the server calls through the __cptTimeSurveyQty dispinterface.
@@ -97,6 +96,33 @@ namespace ConceptComTimeSurvey
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// The provider's cleanup: every sink still in the list is unadvised by its cookie, then the
+        /// connection point is released. It never throws, so Dispose always ends normally.
+        /// </summary>
+        private void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__cptTimeSurveyQty_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         private void Init()
         {
             IConnectionPoint point = null;
@@ -174,6 +200,13 @@ namespace ConceptComTimeSurvey
 
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
+
+    [ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider)), ComVisible(false)]
+    public interface __cptTimeSurveyQty_Event
+    {
+        void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler eventHandler);
+        void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler eventHandler);
+    }
 
     [Guid("60906553-41A8-4FE9-A73A-3EF382429BBF"), TypeLibType((short) 0x10d0), ComConversionLoss, ComImport]
     public interface _cptTimeSurvey
@@ -284,5 +317,38 @@ namespace ConceptComTimeSurvey
     {
         [DispId(0x6003000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void RestoreOriginal();
+    }
+
+    /// <summary>
+    /// The interfaces of the COM classes: each has the Guid of the interface it extends, so a COM
+    /// object passed through it is asked for that IID.
+    /// </summary>
+    [Guid("54EA0CE3-A3A7-4260-AAA3-AE111D8E2692"), ComImport]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+
+    [Guid("9F960B54-2980-4769-A942-79254A648F27"), ComImport]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+
+    [Guid("B6E6741E-A07B-4C6C-A32E-040EC7F2E458"), ComImport]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
+    }
+
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError
+    }
+
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction
     }
 }
