@@ -188,10 +188,10 @@ namespace ConceptComTimeSurvey
     }
 
     /// <summary>
-    /// Dispinterface (InterfaceType 2): calls are dispatched by DispId, so the DispId values must
-    /// match the server's type library.
+    /// Dispinterface (InterfaceIsIDispatch): calls are dispatched by DispId, so the DispId values
+    /// must match the server's type library.
     /// </summary>
-    [Guid("1A0BFDE7-1F8D-4A2A-864D-7720FADCFCD9"), TypeLibType((short) 0x1090), ComImport, InterfaceType((short) 2)]
+    [Guid("1A0BFDE7-1F8D-4A2A-864D-7720FADCFCD9"), TypeLibType(0x1090), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __cptTimeSurveyQty
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -208,7 +208,7 @@ namespace ConceptComTimeSurvey
         void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler eventHandler);
     }
 
-    [Guid("60906553-41A8-4FE9-A73A-3EF382429BBF"), TypeLibType((short) 0x10d0), ComConversionLoss, ComImport]
+    [Guid("60906553-41A8-4FE9-A73A-3EF382429BBF"), TypeLibType(0x10d0), ComConversionLoss, ComImport]
     public interface _cptTimeSurvey
     {
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
@@ -264,14 +264,14 @@ namespace ConceptComTimeSurvey
         string GetTable([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sFirm, [Optional, In, Out, DefaultParameterValue(true)] ref bool bAddSpaces);
     }
 
-    [Guid("32654F1C-04FA-467D-A5FE-658563BED843"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("32654F1C-04FA-467D-A5FE-658563BED843"), TypeLibType(0x10d0), ComImport]
     public interface _cptTimeSurveyDet
     {
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ResetSurveyID();
     }
 
-    [Guid("B6E6741E-A07B-4C6C-A32E-040EC7F2E458"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("B6E6741E-A07B-4C6C-A32E-040EC7F2E458"), ComImport, TypeLibType(0x10d0)]
     public interface _cptTimeSurveyDets
     {
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -280,19 +280,19 @@ namespace ConceptComTimeSurvey
         void RestoreOriginalQuantities([In] bool bRestoreChildren = true);
     }
 
-    [Guid("54EA0CE3-A3A7-4260-AAA3-AE111D8E2692"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("54EA0CE3-A3A7-4260-AAA3-AE111D8E2692"), ComImport, TypeLibType(0x10d0)]
     public interface _cptTimeSurveyErrs : IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard DISPID_NEWENUM. The custom marshaler turns the COM
         /// IEnumVARIANT into a .NET IEnumerator, so the collection can be used with foreach.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [Guid("9F960B54-2980-4769-A942-79254A648F27"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("9F960B54-2980-4769-A942-79254A648F27"), ComImport, TypeLibType(0x10d0)]
     public interface _cptTimeSurveyObj
     {
         [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
@@ -312,7 +312,7 @@ namespace ConceptComTimeSurvey
         void ResetSurveyID();
     }
 
-    [Guid("D4F94514-1A33-4DD3-B1AE-1FAB918C4C70"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("D4F94514-1A33-4DD3-B1AE-1FAB918C4C70"), ComImport, TypeLibType(0x10d0)]
     public interface _cptTimeSurveyQty
     {
         [DispId(0x6003000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

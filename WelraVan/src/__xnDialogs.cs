@@ -6,9 +6,9 @@ namespace WelraVan
 	/// This Guid must match the IID passed to FindConnectionPoint in the dialogs event provider;
 	/// changing one without the other makes the lookup fail.
 	/// </summary>
-	[global::System.Runtime.InteropServices.TypeLibType((short)4240)]
+	[global::System.Runtime.InteropServices.TypeLibType(4240)]
 	[global::System.Runtime.InteropServices.Guid("624EFEDC-0D3D-44EF-8AB5-4DFDAC39025B")]
-	[global::System.Runtime.InteropServices.InterfaceType((short)2)]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[global::System.Runtime.InteropServices.ComImport]
 	public interface __xnDialogs
 	{
