@@ -145,18 +145,18 @@ namespace ConceptComTimeSurvey
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
-                    int num2 = 0;
+                    int index = 0;
                     if (0 < count)
                     {
                         while (true)
                         {
-                            __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper) this.m_aEventSinkHelpers[num2];
+                            __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper) this.m_aEventSinkHelpers[index];
                             if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals(eventHandler))
                             {
                                 // The helper is taken off the list before Unadvise. If Unadvise
                                 // throws, that sink is no longer tracked and cannot be unadvised
                                 // later through this provider.
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // count was read before the removal, so a value of 1 means the
                                 // list is now empty. The connection point is then released and the
@@ -169,8 +169,8 @@ namespace ConceptComTimeSurvey
                                 }
                                 break;
                             }
-                            num2++;
-                            if (num2 >= count)
+                            index++;
+                            if (index >= count)
                             {
                                 break;
                             }
