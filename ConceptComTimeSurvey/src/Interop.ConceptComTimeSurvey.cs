@@ -125,10 +125,9 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            // These bytes, in Guid byte order, form the same IID as the Guid attribute on
-            // __cptTimeSurveyQty. FindConnectionPoint therefore looks up the source for that event
-            // interface. Change both together.
-            Guid riid = new Guid(new byte[] { 231, 0xfd, 11, 0x1a, 0x8d, 0x1f, 0x2a, 0x4a, 0x86, 0x4d, 0x77, 0x20, 250, 220, 0xfc, 0xd9 });
+            // The IID is the Guid attribute on __cptTimeSurveyQty. FindConnectionPoint therefore
+            // looks up the source for that event interface.
+            Guid riid = typeof(__cptTimeSurveyQty).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -3,8 +3,7 @@ using System.Runtime.InteropServices;
 namespace WelraVan
 {
 	/// <summary>
-	/// This Guid must match the IID passed to FindConnectionPoint in the dialogs event provider;
-	/// changing one without the other makes the lookup fail.
+	/// This Guid is the IID that the dialogs event provider passes to FindConnectionPoint.
 	/// </summary>
 	[global::System.Runtime.InteropServices.TypeLibType(4240)]
 	[global::System.Runtime.InteropServices.Guid("624EFEDC-0D3D-44EF-8AB5-4DFDAC39025B")]

@@ -20,7 +20,7 @@ namespace WelraVan
         void Init()
         {
             // Same IID as __xnDialogs; all seven events share this one connection point.
-            Guid pIID = new Guid(0x624EFEDC,0x0D3D,0x44EF,0x8A,0xB5,0x4D,0xFD,0xAC,0x39,0x02,0x5B);
+            Guid pIID = typeof(global::WelraVan.__xnDialogs).GUID;
 
             m_ConnectionPointContainer.FindConnectionPoint(ref pIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();

@@ -20,8 +20,8 @@ namespace WelraVan
         // the sink is calling on.
         void Init()
         {
-            // Same IID as the Guid on __xnTimer; FindConnectionPoint fails if the two ever differ.
-            Guid pIID = new Guid(0x6396991F,0x9B24,0x49E6,0x95,0x63,0xAF,0x83,0xD7,0x47,0xC2,0x3C);
+            // Same IID as the Guid on __xnTimer.
+            Guid pIID = typeof(global::WelraVan.__xnTimer).GUID;
 
             // This is called lazily from the first add_, so the COM object is not asked for a
             // connection point until someone subscribes.
